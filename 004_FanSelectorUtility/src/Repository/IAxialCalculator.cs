@@ -1,0 +1,10 @@
+namespace FanSelector.Utility.Repository
+{
+    public interface IAxialCalculator
+    {
+        /// <summary>
+        /// Airflow lookup for one fan curve at a given pressure.
+        /// </summary>
+        double AirflowCalculator(double[] InputAirflow, double[] InputPressure, double Pressure);
+    }
+}
