@@ -1,10 +1,7 @@
 using System;
 using FanSelector.Utility.Services;
 using FanSelector.Utility.Repository;
-using FanSelector.Models.Models;
-using FanSelector.Models.Common;
 using FanSelector.Utility;
-using System.Data.SqlClient;
 using System.Data.Common;
 
 namespace FanSelector.Data.PVR

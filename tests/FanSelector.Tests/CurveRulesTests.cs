@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using FanSelector.Data.Backwards;
+using FanSelector.Models.Centrifugal_Backward;
+using FanSelector.Utility.Services;
+using Xunit;
+
+namespace FanSelector.Tests
+{
+    // The curve rules of 004 and the data lookups of 001 that every selection rests on.
+    public class CurveRulesTests
+    {
+        [Fact]
+        public void RpmCalculatorInterpolatesBetweenBracketingCurvesAndAnswersZeroOutsideThem()
+        {
+            var calculator = new CentrifugalCalculator();
+            var curves = new List<BackwardModel>();
+            calculator.InputListCreator(curves, new double[] { 0, 1, 2 }, new double[] { 200, 200, 200 }, 1000, 200);
+            calculator.InputListCreator(curves, new double[] { 0, 1, 2 }, new double[] { 300, 300, 300 }, 1400, 300);
+
+            Assert.Equal(1200, calculator.RpmCalculator(curves, 1, 250), 6);
+            Assert.Equal(0, calculator.RpmCalculator(curves, 1, 350));
+        }
+
+        [Fact]
+        public void FixedSpeedCurveAnswersItsCapacityOrZeroPastTheCurve()
+        {
+            var tcb = new TCBData();
+
+            Assert.Equal(610, tcb.TCB252(500, 6), 6);
+            Assert.Equal(0, tcb.TCB252(500, 13));
+        }
+
+        [Fact]
+        public void SpeedLookupAnswersZeroOutsideItsPressureBand()
+        {
+            var gm = new IFGMData();
+
+            double speed = gm.IFGM28(0.3, 40);
+            Assert.InRange(speed, 2000, 2900);
+            Assert.Equal(0, gm.IFGM28(0.3, 1));
+        }
+    }
+}
