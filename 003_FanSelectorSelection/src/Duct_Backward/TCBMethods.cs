@@ -411,10 +411,7 @@ namespace FanSelector.Selection.Duct_Backward
 
                                             if (RPM != 0 && Airflow <= RPM + SystemCorrector)
                                             {
-                                                // The code returned here is "TCB82-D2" even though
-                                                // the curve checked is TCB832. Any lookup keyed on
-                                                // fan codes has to accept this string as it stands.
-                                                Fancode = "TCB82-D2";
+                                                Fancode = "TCB83-D2";
 
 
                                             }
@@ -507,9 +504,7 @@ namespace FanSelector.Selection.Duct_Backward
 
                                         if (RPM != 0 && Airflow <= RPM + SystemCorrector)
                                         {
-                                            // When TCB831 fits, this branch yields the same code
-                                            // as the TCB751 branch above it.
-                                            Fancode = "TCB75-D3";
+                                            Fancode = "TCB83-D3";
 
 
                                         }

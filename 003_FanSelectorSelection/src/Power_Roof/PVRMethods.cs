@@ -1,5 +1,4 @@
 using FanSelector.Data.PVR;
-using FanSelector.Models.PowerRoof;
 
 namespace FanSelector.Selection.Power_Roof
 {

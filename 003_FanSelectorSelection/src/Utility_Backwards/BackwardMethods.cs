@@ -508,7 +508,7 @@ namespace FanSelector.Selection.Utility_Backwards
 
                     if(IFGT28 != 0 && Airflow <= IFGT28)
                     {
-                        Fancode = "GT25-D3";
+                        Fancode = "GT28-D3";
 
                         goto EndResult;
                     }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using FanSelector.Data.Axial;
 using FanSelector.Models.Axial;
