@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using FanSelector.Data.Backwards;
+using FanSelector.Data.Forward;
 using FanSelector.Models.Centrifugal_Backward;
 using FanSelector.Utility.Services;
 using Xunit;
@@ -38,6 +39,16 @@ namespace FanSelector.Tests
             double speed = gm.IFGM28(0.3, 40);
             Assert.InRange(speed, 2000, 2900);
             Assert.Equal(0, gm.IFGM28(0.3, 1));
+        }
+
+        [Fact]
+        public void SizesWithMendedCurvesAnswerInsteadOfThrowing()
+        {
+            var gm = new IFGMData();
+
+            Assert.InRange(gm.IFGM111(14, 200), 1000, 1560);
+            Assert.InRange(gm.IFGM122(14, 200), 1000, 1480);
+            Assert.Equal(0, new ForwardData().IFKS92(8, 30));
         }
     }
 }

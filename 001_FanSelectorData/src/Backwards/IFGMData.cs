@@ -1497,7 +1497,7 @@ namespace FanSelector.Data.Backwards
             #region IFGM 1600 RPM
 
             double[] IFGM02_Airflow_X_1600 = { 9, 9.5, 10, 10.5, 11, 11.5, 12, 12.5, 13, 13.5, 14, 14.5, 15, 15.5, 16, 16.5, 17, 17.5, 18, 18.4, 19  };
-            double[] IFGM02_StaticPressure_Y_1600 = { 602, 600, 595, 590, 580, 570, 563, 550, 530, 520, 508, 483, 469, 440, 420, 383, 352, 312, 275, 227 };
+            double[] IFGM02_StaticPressure_Y_1600 = { 602, 600, 595, 590, 580, 570, 563, 550, 530, 520, 508, 483, 469, 440, 420, 383, 352, 312, 275, 227, 125 };
 
             #endregion
 
@@ -1613,8 +1613,8 @@ namespace FanSelector.Data.Backwards
 
             #region IFGM Horsepower
 
-            double[] IFGM04_Airflow_X_Bhp = {  };
-            double[] IFGM04_Horsepower_Y_Bhp = {  };
+            double[] IFGM04_Airflow_X_Bhp = { 13.5, 17.4, 20.6, 23.5 };
+            double[] IFGM04_Horsepower_Y_Bhp = { 37, 62, 92, 250 };
 
             double IFGM04_BhpCalculator = Model.BackwardFit(IFGM04_Airflow_X_Bhp, IFGM04_Horsepower_Y_Bhp, Airflow);
 
@@ -1622,14 +1622,14 @@ namespace FanSelector.Data.Backwards
 
             #region IFGM Static Pressure Limit
 
-            double[] IFGM06_Airflow_X_Limit = {  };
-            double[] IFGM06_StaticPressure_Y_Limit = {  };
+            double[] IFGM06_Airflow_X_Limit = { 12.8, 16.4, 19.6, 22.5 };
+            double[] IFGM06_StaticPressure_Y_Limit = { 75, 125, 175, 350 };
 
             double IFGM06_StaticPressureCalculator_Min = Model.BackwardFit(IFGM06_Airflow_X_Limit, IFGM06_StaticPressure_Y_Limit, Airflow);
 
 
-            double[] IFGM06_Airflow_X_Min = {  };
-            double[] IFGM06_StaticPressure_Y_Min = {  };
+            double[] IFGM06_Airflow_X_Min = { 6.7, 8.5, 9.8, 12 };
+            double[] IFGM06_StaticPressure_Y_Min = { 187, 312, 450, 675 };
 
             double IFGM06_StaticPressureCalculator_Max;
 

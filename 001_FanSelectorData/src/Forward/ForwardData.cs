@@ -531,7 +531,7 @@ namespace FanSelector.Data.Forward
 
         /// <summary>
         /// Same scheme as IFKS31, with curves tagged 220, 300 and 450. The offset curve is given,
-        /// but the two limit curves are passed as empty arrays.
+        /// but the two limit curves are not known, so it answers 0.
         /// </summary>
         public double IFKS92(double Airflow, double Pressure)
         {
@@ -550,16 +550,11 @@ namespace FanSelector.Data.Forward
             double[] xy = new double[4] { 0.00, 9.00, 10.2, 15.5 };
             double[] ya = new double[4] { 0, 7.5, 10.2, 15.5 };
             double a1 = Fit.Fit(xy, ya, Airflow);
-            // Empty sample arrays go straight to Fit. Whatever Fit returns for no points becomes
-            // the lower bound b1.
-            double[] xz = new double[0];
-            double[] za = new double[0];
-            double b1 = Fit.Fit(xz, za, Airflow);
-            // Likewise, whatever Fit returns for no points becomes the upper bound c1. The branch
-            // below only solves when b1 <= D <= c1.
-            double[] xp = new double[0];
-            double[] pa = new double[0];
-            double c1 = Fit.Fit(xp, pa, Airflow);
+            // The lower and upper limit curves of this size are not known, and the KS sizes'
+            // limits are not taken from their speed curves, so they can't be derived. Until they
+            // exist the band below is empty, and every duty answers 0 (does not fit).
+            double b1 = double.PositiveInfinity;
+            double c1 = double.NegativeInfinity;
             double D = a1 + Pressure;
             if (D <= c1 && D >= b1)
             {
