@@ -2,7 +2,6 @@ using System;
 using FanSelector.Models.Axial;
 using FanSelector.Selection.Axial;
 using FanSelector.Selection.Axial.Methods;
-using FanSelectorApp.Properties;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -88,7 +87,7 @@ namespace FanSelectorApp.AxialPages
         }
         else
         {
-          var methods = new FanSelector.Selection.Duct.Methods.Methods();
+          var methods = new Methods();
 
           //UnitAirflow
           var unitAirflow = UnitAirflow.SelectedIndex;

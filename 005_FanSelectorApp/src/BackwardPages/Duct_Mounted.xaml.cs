@@ -5,7 +5,6 @@ using FanSelector;
 using FanSelector.Selection;
 using System;
 using FanSelector.Selection.Duct_Backward;
-using FanSelector.Selection.Utility_Backwards.Models;
 using FanSelector.Models.Centrifugal_Backward;
 using FanSelector.Selection.Utility_Backwards.Methods;
 using FanSelectorApp;

@@ -5,8 +5,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.Internals;
-using FanSelector.Selection.SoleFan;
-using FanSelector.Selection.Sole;
 
 namespace FanSelectorApp.RoofPages
 {
