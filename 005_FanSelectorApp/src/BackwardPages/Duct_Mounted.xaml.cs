@@ -107,8 +107,8 @@ namespace FanSelectorApp.BackwardPages
 
                 
 
-                // Index 0 selects 700 RPM and index 1 selects 900 RPM; any other index passes
-                // 1400.
+                // Index 0 selects 700 RPM, index 1 900 RPM and index 3 2900 RPM; any other index
+                // passes 1400.
                 switch (s)
                 {
 
@@ -121,6 +121,10 @@ namespace FanSelectorApp.BackwardPages
 
                     case 1:
                         code = SelectionMethods.SpeedMethod(airflow1, pressure3, 900, frequency);
+                        table = new TCBTableExtractor().TCB(code);
+                        break;
+                    case 3:
+                        code = SelectionMethods.SpeedMethod(airflow1, pressure3, 2900, frequency);
                         table = new TCBTableExtractor().TCB(code);
                         break;
                     default:
