@@ -109,7 +109,7 @@ namespace FanSelector.Data.Axial
             // This single-phase row sits inside the three-phase block, and its Motor RPM (900)
             // differs from its Fan RPM (940). Code that assumes the two columns are equal, or that
             // the phases are grouped, will not hold here.
-            dt.Rows.Add("AB456-1", "IFAB 456-1", "Axial", "54", "F", "1", "50", "220", "900", "Itallmotor", "0.37", "440", "940", "Direct", "Wall Mounted", "66 ± 3", "15.5 ± 0.5", "3.1", "520", "410", "85", "185", "325", "390", "ST-37", "Cast Aluminium", "Galvanized");
+            dt.Rows.Add("AB456-1", "IFAB 456-1", "Axial", "54", "F", "1", "50", "220", "900", "Itallmotor", "0.37", "440", "940", "Direct", "Wall Mounted", "66 ± 3", "15.5 ± 0.5", "3.1", "530", "455", "85", "185", "325", "440", "ST-37", "Cast Aluminium", "Galvanized");
             dt.Rows.Add("AB454-3", "IFAB 454-3", "Axial", "54", "F", "3", "50", "380", "1390", "Motogen / Electrogen", "0.37", "440", "1390", "Direct", "Wall Mounted", "76 ± 3", "14.5 ± 0.5", "1.1", "530", "455", "85", "160", "300", "440", "ST-37", "Cast Aluminium", "Galvanized");
             dt.Rows.Add("AB452-3", "IFAB 452-3", "Axial", "54", "F", "3", "50", "380", "2830", "Motogen / Electrogen", "2.2", "440", "2830", "Direct", "Wall Mounted", "89 ± 3", "24 ± 0.5", "4.8", "530", "455", "85", "210", "375", "440", "ST-37", "Cast Aluminium", "Galvanized");
             dt.Rows.Add("AB506-3", "IFAB 506-3", "Axial", "54", "F", "3", "50", "380", "920", "Motogen / Electrogen", "0.37", "480", "920", "Direct", "Wall Mounted", "68 ± 3", "18.5 ± 0.5", "1.4", "600", "500", "95", "185", "335", "480", "ST-37", "Cast Aluminium", "Galvanized");
