@@ -261,8 +261,7 @@ namespace FanSelector.Data.Forward
             double[] xy = new double[4] { 0.000, 0.83, 1.52, 1.76 };
             double[] ya = new double[4] { 0, 3, 10, 13 };
             double a1 = Fit.Fit(xy, ya, Airflow);
-            // Fit receives these airflow samples in the order written. They are not sorted first.
-            double[] xz = new double[6] { 0.300, 0.6, 10, 1.2, 1.4, 1.6 };
+            double[] xz = new double[6] { 0.300, 0.6, 1.0, 1.2, 1.4, 1.6 };
             double[] za = new double[6] { 1, 3, 7.5, 10, 15, 20 };
             double b1 = Fit.Fit(xz, za, Airflow);
             double[] xp = new double[6] { 0.200, 0.400, 0.600, 0.800, 1.000, 1.200 };
@@ -336,7 +335,7 @@ namespace FanSelector.Data.Forward
             double[] ya = new double[4] { 0, 3, 10, 19 };
             double a1 = Fit.Fit(xy, ya, Airflow);
             double[] xz = new double[8] { 0.500, 1, 1.5, 2, 2.5, 3, 3.5, 4 };
-            double[] za = new double[8] { 1.00, 0.37, 7, 11, 20, 30, 40, 51 };
+            double[] za = new double[8] { 1.00, 3.7, 7, 11, 20, 30, 40, 51 };
             double b1 = Fit.Fit(xz, za, Airflow);
             double[] xp = new double[4] { 0.500, 1, 1.5, 2.0 };
             double[] pa = new double[4] { 10, 40, 81, 142 };
@@ -537,9 +536,9 @@ namespace FanSelector.Data.Forward
         {
             double[] X1 = new double[10] { 2.200, 2.500, 3, 3.5, 4, 4.5, 5, 5.5, 6, 6.5 };
             double[] Y1 = new double[10] { 15, 16, 17, 18, 19, 19, 18, 17, 16, 13 };
-            double[] X2 = new double[13] { 2.9, 3.5, 4, 4.5, 5, 5.5, 6, 6.5, 7, 7.5, 8, 9, 9.3 };
+            double[] X2 = new double[14] { 2.9, 3.5, 4, 4.5, 5, 5.5, 6, 6.5, 7, 7.5, 8, 8.5, 9, 9.3 };
             double[] Y2 = new double[14] { 26, 27, 28, 30, 30, 31, 31, 32, 32, 31, 30, 28, 26, 20 };
-            double[] X3 = new double[20] { 4.3, 5, 5.5, 6, 6.5, 7, 7.5, 8, 8.5, 9, 10, 10.5, 11, 1.5, 12, 12.5, 13, 13.5, 4, 14.3 };
+            double[] X3 = new double[20] { 4.3, 5, 5.5, 6, 6.5, 7, 7.5, 8, 8.5, 9, 10, 10.5, 11, 11.5, 12, 12.5, 13, 13.5, 14, 14.3 };
             double[] Y3 = new double[20] { 60, 63, 65, 69, 69, 70, 70, 72, 73, 74, 78, 77, 76, 73, 72, 71, 70, 69, 65, 61 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
             Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(220), Y1.Max());
