@@ -39,6 +39,7 @@ namespace FanSelector.Tests
         [InlineData("tap btnAxial;tab 1;type EnAirflow 1765;type EnPressure 0.4;toggle IsSound;tap SearchAxiaWall", "DAB454-3", "IFDAB 454-3")]
         [InlineData("tap btnAxial;tab 2;type EnAirflow 3000;pick UnitAirflow 1;type EnPressure 10;pick UnitPressure 1;pick PickerRPM 0;tap SearchAxiaWall", "RAB566-3", "IFRAB 566-3")]
         [InlineData("tap btnPVR;tab 0;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;toggle IsSound;tap Search", "RCT280-4D", "IFRCT 280-4D")]
+        [InlineData("tap btnPVR;tab 0;type EnAirflow 35000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 1;tap Search", "RCT1000-6D", "IFRCT 1000-6D")]
         [InlineData("tap btnPVR;tab 1;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 3;tap Search", "RCT310-6B", "IFRCT 310-6B")]
         [InlineData("tap btnPVR;tab 2;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;tap Search", "RCT310-6D", "IFRCT 310-6D")]
         [InlineData("tap btnBackward;tab 0;type EnAirflow 1000;type EnPressure 1;tap Search", "GS38-D1", "IFGS 38")]

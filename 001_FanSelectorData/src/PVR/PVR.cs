@@ -1423,7 +1423,7 @@ namespace FanSelector.Data.PVR
         /// </summary>
         public double RCT10006d(Double Airflow, Double Pressure)
         {
-            double[] Data = new double[] { 38500, 38450, 38400, 38300, 38200, 38000, 37300, 37000, 36700, 36500, 36000, 35500, 35000, 35000, 34500, 34000, 33500, 31000, 29500, 28000 };
+            double[] Data = new double[] { 38500, 38450, 38400, 38300, 38200, 38000, 37300, 37000, 36700, 36500, 36000, 35500, 35000, 34500, 34000, 33500, 31000, 29500, 28000 };
             double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
             var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
             if (Airflow <= Result)
