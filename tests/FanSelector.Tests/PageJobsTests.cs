@@ -41,6 +41,7 @@ namespace FanSelector.Tests
         [InlineData("tap btnPVR;tab 0;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;toggle IsSound;tap Search", "RCT280-4D", "IFRCT 280-4D")]
         [InlineData("tap btnPVR;tab 0;type EnAirflow 35000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 1;tap Search", "RCT1000-6D", "IFRCT 1000-6D")]
         [InlineData("tap btnPVR;tab 1;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 3;tap Search", "RCT310-6B", "IFRCT 310-6B")]
+        [InlineData("tap btnPVR;tab 1;type EnAirflow 500;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 3;tap Search", "RCT280-6B", "IFRCT 280-6B")]
         [InlineData("tap btnPVR;tab 2;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;tap Search", "RCT310-6D", "IFRCT 310-6D")]
         [InlineData("tap btnBackward;tab 0;type EnAirflow 1000;type EnPressure 1;tap Search", "GS38-D1", "IFGS 38")]
         [InlineData("tap btnBackward;tab 1;type EnAirflow 1000;type EnPressure 1;tap btnSearch", "GS38-B1", "IFGS 38")]

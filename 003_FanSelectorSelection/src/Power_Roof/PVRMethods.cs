@@ -233,8 +233,21 @@ namespace FanSelector.Selection.Power_Roof
                     }
                 }
                 var Solution5 = pvrBD.RCST2806b(Airflow, Pressure);
-                // Candidates at this speed go 225, then 310, then 355, and so on in ascending
-                // size. A duty not covered by 225 is next checked against 310.
+                if (Solution5 != 0 && (Airflow <= Solution5 + tol))
+                {
+                    if (Phase == 3)
+                    {
+                        result = "RCT280-6B";
+                        goto Sol;
+                    }
+                    if (Phase == 1)
+                    {
+                        result = "RCS280-6B";
+                        goto Sol;
+                    }
+                }
+                // Candidates at this speed go 225, then 280, then 310, then 355, and so on in
+                // ascending size. A duty not covered by 280 is next checked against 310.
                 var Solution1 = pvrBD.RCST3106b(Airflow, Pressure);
                 if (Solution1 != 0 && (Airflow <= Solution1 + tol))
                 {
@@ -249,7 +262,7 @@ namespace FanSelector.Selection.Power_Roof
                         goto Sol;
                     }
                 }
-                // The 355 size is reached only when both 225 and 310 have rejected the duty.
+                // The 355 size is reached only when 225, 280 and 310 have all rejected the duty.
                 var Solution2 = pvrBD.RCST3556b(Airflow, Pressure);
                 if (Solution2 != 0 && (Airflow <= Solution2 + tol))
                 {
