@@ -177,8 +177,8 @@ namespace FanSelectorApp.BackwardPages
                     }
 
                     // When no method switch is on, getFan is still null here. The resulting
-                    // exception, like any parse error above, ends in the empty catch, so the tap
-                    // shows nothing.
+                    // exception, like any parse error above, ends in the catch, which shows an
+                    // error alert.
                     if (getFan.Fancode != null)
                     {
                         final_code = getFan.Fancode;
@@ -223,6 +223,7 @@ namespace FanSelectorApp.BackwardPages
             }
             catch
             {
+                DisplayAlert("Error", "Please choose a method and enter valid numbers.", "OK");
                 
             }
         }
