@@ -71,6 +71,15 @@ namespace FanSelector.Tests
         }
 
         [Fact]
+        public void TextThatIsNoNumberRaisesAnAlertOnTheDirectPage()
+        {
+            Run("tap btnBackward;tab 0;type EnAirflow abc;type EnPressure 1;tap Search");
+
+            Assert.Contains("ALERT Error: Please enter valid numbers.", output.ToString());
+            Assert.IsType<BackwardPage>(screen.CurrentPage);
+        }
+
+        [Fact]
         public void ADutyThatNoFanMeetsOpensTheErrorPage()
         {
             Run("tap btnForward;type EnAirflow 0.1;pick UnitAirflow 2;type EnPressure 20;pick UnitPressure 1;tap Search");

@@ -52,8 +52,11 @@ namespace FanSelectorApp.BackwardPages
             // must match the order those conversions expect.
             var airunit = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
             var presunit = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
-            var QQ = Convert.ToDouble(EnAirflow.Text);
-            var PP = Convert.ToDouble(EnPressure.Text);
+            if (!double.TryParse(EnAirflow.Text, out var QQ) || !double.TryParse(EnPressure.Text, out var PP))
+            {
+                DisplayAlert("Error", "Please enter valid numbers.", "OK");
+                return;
+            }
             var Q = methods.Airflow2ms(airunit, QQ);
             var Qh = methods.Airflow2mh(airunit, QQ);
             var P = methods.Pressure2mm(presunit, PP);
