@@ -68,8 +68,8 @@ namespace FanSelectorApp.BackwardPages
 
         /// <summary>
         /// Reads the inputs, runs the direct or belt selection, and opens either the result page or
-        /// the error page. Any exception, including unparsable number text, is caught by the empty
-        /// catch, so no page or message is shown.
+        /// the error page. Any exception, including unparsable number text, is caught and its
+        /// message is shown in an alert.
         /// </summary>
         private void Search_OnClicked(object sender, EventArgs e)
         {
@@ -202,8 +202,9 @@ namespace FanSelectorApp.BackwardPages
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                DisplayAlert("Error", ex.Message, "OK");
             }
         }
     }
