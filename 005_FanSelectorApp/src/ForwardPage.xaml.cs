@@ -52,7 +52,7 @@ namespace FanSelectorApp
 					int Uunitp = h = UnitPressure.SelectedIndex;
 					var swmc = Convert.ToInt32(Uunitairflow.ToString());
 					var swmp = Convert.ToInt32(Uunitp.ToString());
-					// Non-numeric text throws here and the handler exits without navigating.
+					// Non-numeric text throws here, and the catch below shows an alert.
 					var InAirflow = Convert.ToDouble(EnAirflow.Text);
 					var InPressure = Convert.ToDouble(EnPressure.Text);
 					var trueairflowls = M.Airflow2ms(swmc, InAirflow);
@@ -104,6 +104,7 @@ namespace FanSelectorApp
 			}
 			catch
 			{
+				DisplayAlert("Error", "Please check the entered values.", "OK");
 			}
 		}
 	}
