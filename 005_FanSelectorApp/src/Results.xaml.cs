@@ -84,7 +84,7 @@ namespace FanSelectorApp
                 lbl3stv.Text = Result.C;
                 lbl4stv.Text = Result.D;
                 lbl5stv.Text = Result.E;
-                lbl6stv.Text = "";
+                lbl6stv.Text = Result.F;
 
 
 

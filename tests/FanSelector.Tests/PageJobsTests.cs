@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using ConsoleHost;
@@ -59,6 +60,16 @@ namespace FanSelector.Tests
             var shown = Shown();
             Assert.Equal(model, shown[1]);
             Assert.Contains("Ref Code :   " + code, shown);
+        }
+
+        [Fact]
+        public void TheLargeRoofAxialsShowTheirFDimension()
+        {
+            Run("tap btnAxial;tab 2;type EnAirflow 16000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 0;tap SearchAxiaWall");
+
+            var shown = Shown();
+            Assert.Contains("Ref Code :   RAB806-3", shown);
+            Assert.Equal("380", shown[Array.IndexOf(shown, "F") + 6]);
         }
 
         [Fact]
