@@ -130,6 +130,7 @@ namespace FanSelectorApp.RoofPages
             }
             catch
             {
+                DisplayAlert("Error", "Please enter valid information.", "OK");
                
             }
             
