@@ -176,6 +176,7 @@ namespace FanSelectorApp.AxialPages
       }
       catch
       {
+        DisplayAlert("Error", "Please enter valid information.", "OK");
       }
     }
   }

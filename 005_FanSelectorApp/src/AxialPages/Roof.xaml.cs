@@ -174,6 +174,7 @@ namespace FanSelectorApp.AxialPages
             }
             catch
             {
+                DisplayAlert("Error", "Please enter valid information.", "OK");
             }
         }
     }

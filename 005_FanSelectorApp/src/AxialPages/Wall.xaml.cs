@@ -107,7 +107,7 @@ namespace FanSelectorApp.AxialPages
                     //Reading data from inputs
                     double airflow = Convert.ToDouble(EnAirflow.Text);
                     // Text that doesn't parse as a number throws FormatException here, and the
-                    // surrounding catch takes it.
+                    // surrounding catch shows an alert.
                     double pressure = Convert.ToDouble(EnPressure.Text);
                     methods.Airflow2ms(airflowCof, airflow);
 
@@ -186,6 +186,7 @@ namespace FanSelectorApp.AxialPages
             }
             catch
             {
+                DisplayAlert("Error", "Please enter valid information.", "OK");
             }
         }
     }

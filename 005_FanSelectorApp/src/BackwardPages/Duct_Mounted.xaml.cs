@@ -83,8 +83,8 @@ namespace FanSelectorApp.BackwardPages
 
 
 
-                // Text that is not a number throws FormatException here, and the outer catch ends
-                // the tap with no page shown.
+                // Text that is not a number throws FormatException here, and the outer catch shows
+                // an alert.
                 double airflow =Convert.ToDouble(EnAirflow.Text);
                 double pressure = Convert.ToDouble(EnPressure.Text);
 
@@ -183,8 +183,7 @@ namespace FanSelectorApp.BackwardPages
 
             catch
             {
-
-
+                DisplayAlert("Error", "Please enter valid information.", "OK");
             }
 
         }

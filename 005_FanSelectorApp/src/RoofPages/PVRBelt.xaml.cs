@@ -110,7 +110,7 @@ namespace FanSelectorApp.RoofPages
 
 				}
 			}
-			catch  { }
+			catch  { DisplayAlert("Error", "Please enter valid information.", "OK"); }
 
 		}
 	}

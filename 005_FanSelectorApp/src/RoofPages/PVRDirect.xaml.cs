@@ -179,8 +179,7 @@ namespace FanSelectorApp.RoofPages
 			}
 			catch
 			{
-
-				// ignored
+				DisplayAlert("Error", "Please enter valid information.", "OK");
 			}
 		}
 
