@@ -44,6 +44,7 @@ namespace FanSelector.Tests
         [InlineData("tap btnPVR;tab 1;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 3;tap Search", "RCT310-6B", "IFRCT 310-6B")]
         [InlineData("tap btnPVR;tab 1;type EnAirflow 500;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick PickerRPM 3;tap Search", "RCT280-6B", "IFRCT 280-6B")]
         [InlineData("tap btnPVR;tab 2;type EnAirflow 1000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;tap Search", "RCT310-6D", "IFRCT 310-6D")]
+        [InlineData("tap btnPVR;tab 2;type EnAirflow 2000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;pick Phase 1;tap Search", "RCS500-8B", "IFRCS 500-8B")]
         [InlineData("tap btnBackward;tab 0;type EnAirflow 1000;type EnPressure 1;tap Search", "GS38-D1", "IFGS 38")]
         [InlineData("tap btnBackward;tab 1;type EnAirflow 1000;type EnPressure 1;tap btnSearch", "GS38-B1", "IFGS 38")]
         [InlineData("tap btnBackward;tab 1;type EnAirflow 1000;type EnPressure 1;toggle IsSpeed;type EnSpeed 800;tap btnSearch", "GB38-B1", "IFGB 38")]
@@ -90,10 +91,12 @@ namespace FanSelector.Tests
             Assert.IsType<BackwardPage>(screen.CurrentPage);
         }
 
-        [Fact]
-        public void ADutyThatNoFanMeetsOpensTheErrorPage()
+        [Theory]
+        [InlineData("tap btnForward;type EnAirflow 0.1;pick UnitAirflow 2;type EnPressure 20;pick UnitPressure 1;tap Search")]
+        [InlineData("tap btnPVR;tab 0;type EnAirflow 100000;pick UnitAirflow 1;type EnPressure 5;pick UnitPressure 1;tap Search")]
+        public void ADutyThatNoFanMeetsOpensTheErrorPage(string commands)
         {
-            Run("tap btnForward;type EnAirflow 0.1;pick UnitAirflow 2;type EnPressure 20;pick UnitPressure 1;tap Search");
+            Run(commands);
 
             Assert.IsType<errorpage>(screen.CurrentPage);
         }
