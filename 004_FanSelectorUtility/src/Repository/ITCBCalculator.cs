@@ -5,6 +5,6 @@ namespace FanSelector.Utility.Repository
         /// <summary>
         /// Airflow lookup for one fan curve at a given pressure.
         /// </summary>
-        double AirflowCalculator(double[] InputAirflow, double[] InputPressure, double Pressure);
+        double AirflowCalculator(double[] InputPressure, double[] InputAirflow, double Pressure);
     }
 }

@@ -7,12 +7,12 @@ namespace FanSelector.Utility.Services
     public class AxialCalculator : IAxialCalculator
     {
         /// <summary>
-        /// Builds a piecewise-linear curve with InputAirflow as x and InputPressure as y, then
+        /// Builds a piecewise-linear curve with InputPressure as x and InputAirflow as y, then
         /// evaluates it at Pressure. Both arrays must be the same length.
         /// </summary>
-        public double AirflowCalculator(double[] InputAirflow, double[] InputPressure, double Pressure)
+        public double AirflowCalculator(double[] InputPressure, double[] InputAirflow, double Pressure)
         {
-            var spline = LinearSpline.Interpolate(InputAirflow, InputPressure);
+            var spline = LinearSpline.Interpolate(InputPressure, InputAirflow);
             double resultAirflow = spline.Interpolate(Pressure);
             return resultAirflow;
         }
