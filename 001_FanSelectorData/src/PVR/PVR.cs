@@ -22,9 +22,9 @@ namespace FanSelector.Data.PVR
         #region RCS
 
         /// <summary>
-        /// All model methods follow one pattern. Data[i] is the capacity paired with Airflows[i],
-        /// so both arrays must keep the same order and length. Airflows holds the points that
-        /// Pressure is looked up against, despite its name.
+        /// All model methods follow one pattern. Data[i] is the capacity paired with Pressures[i],
+        /// so both arrays must keep the same order and length. Pressures holds the points that
+        /// Pressure is looked up against.
         /// </summary>
         public double RCS2256d(Double Airflow, Double Pressure)
         {
@@ -38,10 +38,10 @@ namespace FanSelector.Data.PVR
             double[] Data = new double[] { 440, 420, 400, 370, 310, 285 };
             // These are the x points for this curve. They rise from 0.75 to 5, and Pressure is
             // passed against them on the next line.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
             // The calculator receives the point array first and the capacity array second.
             // Swapping the two arguments would look capacities up against pressures.
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             // Equality counts as a fit. With Airflow 370 and a result of 370, the method returns
             // 370 rather than 0.
             if (Airflow <= Result)
@@ -69,8 +69,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 780, 760, 710, 660, 610, 550, 500, 430, 350 };
             // This curve has nine points, matching the nine entries in Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             // A request of 700 against a result of 710 fits and returns 710. A request of 720
             // against the same result returns 0.
             if (Airflow <= Result)
@@ -97,8 +97,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1270, 1250, 1200, 1150, 1100, 1050, 980, 880, 800, 600, 500 };
             // The points 10 and 12 pair with 600 and 500. They are the last entries in Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -124,8 +124,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1900, 1870, 1850, 1760, 1690, 1630, 1540, 1450, 1350, 1150, 930, 750 };
             // The point array must stay index-aligned with the twelve Data values above.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -151,8 +151,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2450, 2400, 2380, 2350, 2300, 2250, 2200, 2050, 2000, 1950, 1650, 1200 };
             // The same twelve points are used for the other curves that end at 15.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -179,8 +179,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3020, 2930, 2840, 2750, 2700, 2650, 2600, 2530, 2450, 2380, 1900, 1400, 920 };
             // This has thirteen points. The last one, 20, pairs with Data's 920.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -210,8 +210,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 5050, 5000, 4880, 4680, 4580, 4480, 4280, 4180, 3980, 3830, 3700, 3600, 3300, 2600, 2300, 1600 };
             // Beyond 20 the points step by 5, at 25, 30 and 35.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -242,8 +242,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 7300, 7280, 7250, 7200, 7100, 7000, 6800, 6700, 6500, 6350, 6200, 6100, 5600, 5000, 4150, 3000, 1800 };
             // The points run to 40 and align with the seventeen capacities in Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -258,8 +258,8 @@ namespace FanSelector.Data.PVR
             // There are seventeen capacities here, one for each point on the next line.
             double[] Data = new double[] { 11450, 11400, 11300, 11100, 11000, 10900 , 10700, 10600, 10400, 10300, 10100, 9600, 9300, 8600, 8100, 7400, 4100 };
             // The seventeen points end at 40 and follow the same order as Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -279,8 +279,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 460, 450, 440, 420, 370, 330 };
             // The points end at 5, so this curve has the shortest range in the group.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -304,8 +304,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 700, 690, 680, 670, 655, 645, 630, 550, 490, 340 };
             // Ten points, aligned with the ten Data entries.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -331,8 +331,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1170, 1150, 1130, 1100, 1050, 1000, 930, 850, 790, 675, 640, 500 };
             // Twelve points aligned with the twelve capacities above.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -361,8 +361,8 @@ namespace FanSelector.Data.PVR
             double[] Data = new double[] { 1750, 1730, 1715, 1700, 1650, 1600, 1550, 1500, 1400, 1230, 1100, 970, 850, 690 };
             // The point 25 is the fourteenth and last entry. Data must keep fourteen values to
             // match.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -391,8 +391,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2620, 2580, 2530, 2480, 2430, 2360, 2270, 2160, 2060, 1950, 1850, 1700, 1540, 1330, 900 };
             // Fifteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -423,8 +423,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3940, 3900, 3820, 3750, 3670, 3530, 3410, 3300, 3180, 3350, 3200, 3100, 2800, 2100, 1800, 1200 };
             // Sixteen points ending at 35, paired with 1200.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -455,8 +455,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 4900, 4880, 4680, 4670, 4570, 4460, 4340, 4280, 4150, 3920, 3630, 3530, 3200, 2600, 2300, 1600, 1200 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -488,8 +488,8 @@ namespace FanSelector.Data.PVR
             
             double[] Data = new double[] { 7050, 6990, 6890, 6690, 6590, 6490, 6290, 6190, 5985, 5900, 5830, 5600, 5300, 4600, 4300, 3600, 3000, 2500 };
             // The point 45 is the eighteenth entry.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -523,8 +523,8 @@ namespace FanSelector.Data.PVR
             
             double[] Data = new double[] { 10550, 10500, 10400, 10200, 10100, 10000, 9800, 9700, 9500, 9300, 3200, 3100, 8800, 8100, 7800, 7100, 6000, 4900, 4000 };
             // Nineteen points ending at 50, aligned with the nineteen capacities.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -549,8 +549,8 @@ namespace FanSelector.Data.PVR
 
              double[] Data = new double[] { 440, 420, 400, 370, 310, 285 };
             // Six points ending at 5.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -573,8 +573,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 780, 760, 710, 660, 610, 550, 500, 430, 350 };
             // Nine points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -599,8 +599,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1270, 1250, 1200, 1150, 1100, 1050, 980, 880, 800, 600, 500 };
             // Eleven points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -626,8 +626,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1900, 1870, 1850, 1760, 1690, 1630, 1540, 1450, 1350, 1150, 930, 750 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -653,8 +653,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2450, 2400, 2380, 2350, 2300, 2250, 2200, 2050, 2000, 1950, 1650, 1200 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -681,8 +681,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3020, 2930, 2840, 2750, 2700, 2650, 2600, 2530, 2450, 2380, 1900, 1400, 920 };
             // Thirteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -712,8 +712,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 5050, 5000, 4880, 4680, 4580, 4480, 4280, 4180, 3980, 3830, 3700, 3600, 3300, 2600, 2300, 1600 };
             // Sixteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -744,8 +744,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 7300, 7280, 7250, 7200, 7100, 7000, 6800, 6700, 6500, 6350, 6200, 6100, 5600, 5000, 4150, 3000, 1800 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -760,8 +760,8 @@ namespace FanSelector.Data.PVR
             // Seventeen capacities, from 11450 down to 4100.
             double[] Data = new double[] { 11450, 11400, 11300, 11100, 11000, 10900 , 10700, 10600, 10400, 10300, 10100, 9600, 9300, 8600, 8100, 7400, 4100 };
             // Seventeen points ending at 40.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -793,8 +793,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 16350, 16300, 16100, 15900, 15800, 15700, 15500, 15400, 15200, 15000, 14900, 14800, 14500, 13800, 13500, 12800, 7900, 6000 };
             // Eighteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -827,8 +827,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 20450, 20400, 20200, 20000, 19900, 19800, 19700, 19500, 19300, 19100, 18900, 17600, 16900, 16500, 15000, 13800, 11500, 9800, 8000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -861,8 +861,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 30600, 30580, 30550, 30500, 30400, 30300, 30100, 30050, 29800, 29600, 29400, 29000, 28600, 28000, 27500, 27000, 25000, 24000, 23000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -882,8 +882,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 445, 430, 420, 400, 350, 315 };
             // Six points ending at 5.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -907,8 +907,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 700, 690, 680, 670, 655, 645, 630, 550, 490, 340 };
             // Ten points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -934,8 +934,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1170, 1150, 1130, 1100, 1050, 1000, 930, 850, 790, 675, 640, 500 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -963,8 +963,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1750, 1730, 1715, 1700, 1650, 1600, 1550, 1500, 1400, 1230, 1100, 970, 850, 690 };
             // Fourteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -993,8 +993,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2620, 2580, 2530, 2480, 2430, 2360, 2270, 2160, 2060, 1950, 1850, 1700, 1540, 1330, 900 };
             // Fifteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1024,8 +1024,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3940, 3900, 3820, 3750, 3670, 3530, 3410, 3300, 3180, 3350, 3200, 3100, 2800, 2100, 1800, 1200 };
             // Sixteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1056,8 +1056,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 4900, 4880, 4680, 4670, 4570, 4460, 4340, 4280, 4150, 3920, 3630, 3530, 3200, 2600, 2300, 1600, 1200 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1089,8 +1089,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 7050, 6990, 6890, 6690, 6590, 6490, 6290, 6190, 5985, 5900, 5830, 5600, 5300, 4600, 4300, 3600, 3000, 2500 };
             // Eighteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1123,8 +1123,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 10550, 10500, 10400, 10200, 10100, 10000, 9800, 9700, 9500, 9300, 3200, 3100, 8800, 8100, 7800, 7100, 6000, 4900, 4000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1157,8 +1157,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 15950, 15900, 15800, 15600, 15500, 15400, 15200, 15100, 14900, 14700, 14600, 14500, 14200, 13500, 11200, 10000, 8000, 7000, 6500 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1191,8 +1191,8 @@ namespace FanSelector.Data.PVR
             
             double[] Data = new double[] { 22000, 21800, 21600, 21550, 21100, 20900, 20400, 19900, 19500, 19000, 18700, 18400, 18200, 18000, 17200, 16000, 14000, 12500, 11000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1218,8 +1218,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3350, 3300, 3100, 3000, 2950, 2900, 2850, 2750, 2700, 2600, 2400, 1600 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1248,8 +1248,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 4850, 4800, 4750, 4700, 4600, 4500, 4300, 4200, 4000, 3700, 3600, 3550, 3200, 2600, 1700 };
             // Fifteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1278,8 +1278,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 6950, 6900, 6800, 6600, 6500, 6300, 6100, 6000, 5800, 5600, 5400, 5300, 4800, 3800, 3100 };
             // Fifteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1310,8 +1310,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 13050, 13000, 12800, 12600, 12500, 12400, 12200, 12100, 11900, 11750, 11600, 11500, 11200, 10500, 10200, 9500, 5000 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1342,8 +1342,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 15000, 14950, 14850, 14800, 14700, 14600, 14500, 14450, 14350, 14300, 14100, 13500, 13150, 12500, 12000, 11200, 6800 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1376,8 +1376,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 24000, 23980, 23950, 23900, 23800, 23700, 23500, 23400, 23200, 23050, 22900, 22800, 22500, 21800, 21500, 20800, 19000, 18000, 17000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1410,8 +1410,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 31650, 31600, 31400, 31100, 31000, 30800, 30500, 30400, 30100, 29900, 29500, 29100, 28100, 27700, 27000, 26700, 25000, 23500, 22000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1424,8 +1424,8 @@ namespace FanSelector.Data.PVR
         public double RCT10006d(Double Airflow, Double Pressure)
         {
             double[] Data = new double[] { 38500, 38450, 38400, 38300, 38200, 38000, 37300, 37000, 36700, 36500, 36000, 35500, 35000, 34500, 34000, 33500, 31000, 29500, 28000 };
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1450,8 +1450,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1700, 1450, 1400, 1350, 1250, 1150, 1080, 1000, 900, 700, 500 };
             // Eleven points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1473,8 +1473,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 460, 450, 440, 420, 370, 330 };
             // Six points ending at 5.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1496,8 +1496,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 440, 420, 400, 370, 310, 285 };
             // Six points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1520,8 +1520,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 780, 760, 710, 660, 610, 550, 500, 430, 350 };
             // Nine points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1543,8 +1543,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 760, 750, 730, 700, 680, 620, 550, 500 };
             // Eight points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1568,8 +1568,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 700, 690, 680, 670, 655, 645, 630, 550, 490, 340 };
             // Ten points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1593,8 +1593,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2550, 2500, 2400, 2100, 1800, 1700, 1500, 1400, 1200, 600 };
             // Ten points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1618,8 +1618,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1070, 1020, 970, 830, 780, 740, 700, 650, 540, 370 };
             // Ten points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1644,8 +1644,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2850, 2800, 2700, 2500, 2400, 2300, 2100, 2000, 1800, 1500, 850 };
             // Eleven points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1671,8 +1671,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1170, 1150, 1130, 1100, 1050, 1000, 930, 850, 790, 640, 450, 300 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1697,8 +1697,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1700, 1450, 1400, 1350, 1250, 1150, 1080, 1000, 900, 700, 500 };
             // Eleven points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1722,8 +1722,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3250, 3200, 3100, 3000, 2900, 2700, 2600, 2500, 2300, 1920 };
             // Ten points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1748,8 +1748,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1270, 1250, 1200, 1150, 1100, 1050, 980, 880, 800, 600, 500 };
             // Eleven points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1775,8 +1775,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3950, 3900, 3800, 3600, 3500, 3400, 3200, 3100, 2900, 2750, 2200, 1650 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1802,8 +1802,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1900, 1870, 1850, 1760, 1690, 1630, 1540, 1450, 1350, 1150, 930, 750 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1830,8 +1830,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 4350, 4300, 4200, 4000, 3900, 3800, 3600, 3500, 3300, 3150, 2800, 2250, 1900 };
             // Thirteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1857,8 +1857,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 5350, 5300, 5200, 5000, 4900, 4700, 4500, 4400, 4050, 3700, 3350, 2800 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1884,8 +1884,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2300, 2250, 2200, 2150, 2120, 2100, 2080, 2000, 1900, 1700, 1000, 500 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1912,8 +1912,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 5700, 5650, 5550, 5350, 5250, 5000, 4820, 4700, 4400, 4000, 3900, 3300, 2400 };
             // Thirteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1939,8 +1939,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 6000, 5900, 5800, 5600, 5400, 5000, 4900, 4800, 4300, 3900, 3550, 2950 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1967,8 +1967,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 7750, 7700, 7500, 7300, 7100, 6900, 6800, 6600, 6000, 5800, 5600, 4500, 2900 };
             // Thirteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -1996,8 +1996,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 1750, 1730, 1715, 1700, 1650, 1600, 1550, 1500, 1400, 1230, 1100, 970, 850, 690 };
             // Fourteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2023,8 +2023,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2450, 2400, 2380, 2350, 2300, 2250, 2200, 2050, 2000, 1950, 1650, 1200 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2050,8 +2050,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3350, 3300, 3100, 3000, 2950, 2900, 2850, 2750, 2700, 2600, 2400, 1600 };
             // Twelve points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2080,8 +2080,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 4850, 4800, 4750, 4700, 4600, 4500, 4300, 4200, 4000, 3700, 3600, 3550, 3200, 2600, 1700 };
             // Fifteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2110,8 +2110,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 8800, 8750, 8550, 8400, 8200, 8000, 7800, 7600, 7000, 6700, 6200, 5200, 4900, 4200 };
             // Fourteen points ending at 25, paired with 4200.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2138,8 +2138,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3020, 2930, 2840, 2750, 2700, 2650, 2600, 2530, 2450, 2380, 1900, 1400, 920 };
             // Thirteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2168,8 +2168,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 6950, 6900, 6800, 6600, 6500, 6300, 6100, 6000, 5800, 5600, 5400, 5300, 4800, 3800, 3100 };
             // Fifteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2199,8 +2199,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 5050, 5000, 4880, 4680, 4580, 4480, 4280, 4180, 3980, 3830, 3700, 3600, 3300, 2600, 2300, 1600 };
             // Sixteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2231,8 +2231,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 7300, 7280, 7250, 7200, 7100, 7000, 6800, 6700, 6500, 6350, 6200, 6100, 5600, 5000, 4150, 3000, 1800 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2262,8 +2262,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 3940, 3900, 3820, 3750, 3670, 3530, 3410, 3300, 3180, 3350, 3200, 3100, 2800, 2100, 1800, 1200 };
             // Sixteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2294,8 +2294,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 11450, 11400, 11300, 11100, 11000, 10900, 10700, 10600, 10400, 10300, 10100, 9600, 9300, 8600, 8100, 7400, 4100 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2326,8 +2326,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 4900, 4880, 4680, 4670, 4570, 4460, 4340, 4280, 4150, 3920, 3630, 3530, 3200, 2600, 2300, 1600, 1200 };
             // Seventeen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2359,8 +2359,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 7050, 6990, 6890, 6690, 6590, 6490, 6290, 6190, 5985, 5900, 5830, 5600, 5300, 4600, 4300, 3600, 3000, 2500 };
             // Eighteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2393,8 +2393,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 10550, 10500, 10400, 10200, 10100, 10000, 9800, 9700, 9500, 9300, 3200, 3100, 8800, 8100, 7800, 7100, 6000, 4900, 4000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2423,8 +2423,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 2620, 2580, 2530, 2480, 2430, 2360, 2270, 2160, 2060, 1950, 1850, 1700, 1540, 1330, 900 };
             // Fifteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2451,8 +2451,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 445, 430, 420, 400, 350, 315 };
             // Six points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2485,8 +2485,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 15950, 15900, 15800, 15600, 15500, 15400, 15200, 15100, 14900, 14700, 14600, 14500, 14200, 13500, 11200, 10000, 8000, 7000, 6500 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2519,8 +2519,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 22000, 21800, 21600, 21550, 21100, 20900, 20400, 19900, 19500, 19000, 18700, 18400, 18200, 18000, 17200, 16000, 14000, 12500, 11000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2552,8 +2552,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 16350, 16300, 16100, 15900, 15800, 15700, 15500, 15400, 15200, 15000, 14900, 14800, 14500, 13800, 13500, 12800, 7900, 6000 };
             // Eighteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2584,8 +2584,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 13050, 13000, 12800, 12600, 12500, 12400, 12200, 12100, 11900, 11750, 11600, 11500, 11200, 10500, 10200, 9500 };
             // Sixteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2617,8 +2617,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 15000, 14950, 14850, 14800, 14700, 14600, 14500, 14450, 14350, 14300, 14100, 13500, 13150, 12500, 12000, 11200, 6800, 5000 };
             // Eighteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2651,8 +2651,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 20450, 20400, 20200, 20000, 19900, 19800, 19700, 19500, 19300, 19100, 18900, 17600, 16900, 16500, 15000, 13800, 11500, 9800, 8000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2679,8 +2679,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 8000, 7800, 7500, 7300, 7200, 7100, 7000, 6600, 6200, 6000, 5200, 4000, 3000 };
             // Thirteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2708,8 +2708,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 9000, 8900, 8700, 8500, 8400, 8200, 8000, 7800, 7600, 7400, 6500, 5500, 4500, 3600 };
             // Fourteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2742,8 +2742,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 24000, 23980, 23950, 23900, 23800, 23700, 23500, 23400, 23200, 23050, 22900, 22800, 22500, 21800, 21500, 20800, 19000, 18000, 17000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2776,8 +2776,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 31650, 31600, 31400, 31100, 31000, 30800, 30500, 30400, 30100, 29900, 29500, 29100, 28100, 27700, 27000, 26700, 25000, 23500, 22000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2810,8 +2810,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 30600, 30580, 30550, 30500, 30400, 30300, 30100, 30050, 29800, 29600, 29400, 29000, 28600, 28000, 27500, 27000, 25000, 24000, 23000 };
             // Nineteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35, 40, 45, 50 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2841,8 +2841,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 13800, 13750, 13650, 13550, 13450, 13350, 13250, 13150, 13000, 12700, 12400, 12000, 11000, 10000, 9000, 7500 };
             // Sixteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
@@ -2872,8 +2872,8 @@ namespace FanSelector.Data.PVR
 
             double[] Data = new double[] { 18050, 18000, 17900, 17800, 17700, 17600, 17500, 17400, 17300, 16900, 16500, 15900, 14900, 14000, 13100, 12000 };
             // Sixteen points aligned with Data.
-            double[] Airflows = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
-            var Result = Model.AirflowCalculator(Airflows, Data, Pressure);
+            double[] Pressures = new double[] { 0.75, 1.5, 2, 3, 4, 5, 6, 7, 8, 10, 12, 15, 20, 25, 30, 35 };
+            var Result = Model.AirflowCalculator(Pressures, Data, Pressure);
             if (Airflow <= Result)
                 return Result;
             return Result = 0;
