@@ -17,7 +17,7 @@ namespace FanSelector.Data.Forward
         /// in which they are added below, and a view or grid that does not sort shows them in that
         /// order.
         /// </summary>
-        public DataTable BackwardBelTable()
+        public DataTable ForwardFanTable()
         {
             // No primary key or unique constraint is set, so a repeated Code value is accepted
             // without error. Any lookup by Code returns whichever matching rows exist.

@@ -15,12 +15,12 @@ namespace FanSelector.Selection.Forward.Methods
 
         /// <summary>
         /// On no match, Answers[0] throws, the empty catch swallows it, and a blank object is
-        /// returned. The method reads ForwardTable's BackwardBelTable, so the table used depends on
+        /// returned. The method reads ForwardTable's ForwardFanTable, so the table used depends on
         /// that member.
         /// </summary>
         public Models.Centrifugal_Forward.TableForward IFKT(string Inputcode)
         {
-            DataTable dtTodos = new ForwardTable().BackwardBelTable();
+            DataTable dtTodos = new ForwardTable().ForwardFanTable();
             Models.Centrifugal_Forward.TableForward Answer = new Models.Centrifugal_Forward.TableForward();
             try
             {
