@@ -136,9 +136,9 @@ namespace FanSelector.Data.Forward
             // Each call adds one curve to Model1 with its speed tag and its peak pressure, for
             // example 300 and 3.0 for the first curve. The speed-tagged curves in Model1 are what
             // RpmCalculator solves against.
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(300.0), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(450.0), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(600.0), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 300.0, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 450.0, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 600.0, Y3.Max());
             // Offset curve. It is evaluated at the requested airflow and added to Pressure, so the
             // limits and the solve work on the adjusted value D rather than on the raw request. At
             // airflow 0 the sample gives an offset of 0.
@@ -183,9 +183,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[7] { 0.300, 0.400, 0.500, 0.600, 0.700, 0.800, 0.940 };
             double[] Y3 = new double[7] { 18, 19, 20, 20.5, 20, 19, 15 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(350.00), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(550.00), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(650.00), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 350.00, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 550.00, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 650.00, Y3.Max());
             // The first two sample points repeat (0, 0). The offset data is passed to Fit exactly
             // as listed.
             double[] xy = new double[5] { 0.000, 0.000, 0.550, 0.700, 1.30 };
@@ -220,9 +220,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[10] { 0.410, 0.500, 0.600, 0.700, 0.800, 0.900, 1.000, 1.100, 1.200, 1.300 };
             double[] Y3 = new double[10] { 22, 23, 24, 24, 24.5, 23, 22, 21, 20, 19 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(300), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(550), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(650), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 300, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 550, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 650, Y3.Max());
             double[] xy = new double[4] { 0.000, 0.700, 1.21, 1.41 };
             double[] ya = new double[4] { 0, 3, 10, 13 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -255,9 +255,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[9] { 0.50, 0.6, 0.7, 0.8, 0.9, 1, 1.2, 1.4, 1.6 };
             double[] Y3 = new double[9] { 21, 22, 23, 23, 24, 24, 24.5, 23, 20 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(300), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(500), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(600), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 300, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 500, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 600, Y3.Max());
             double[] xy = new double[4] { 0.000, 0.83, 1.52, 1.76 };
             double[] ya = new double[4] { 0, 3, 10, 13 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -291,9 +291,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[9] { 0.62, 0.80, 1.00, 1.200, 1.500, 1.700, 1.90, 2.00, 2.20 };
             double[] Y3 = new double[9] { 25, 26, 28, 28.5, 29.5, 29, 27, 26, 22 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(240), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(450), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(550), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 240, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 450, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 550, Y3.Max());
             double[] xy = new double[4] { 0.000, 1.000, 1.85, 2.80 };
             double[] ya = new double[4] { 0, 3, 10, 17 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -328,9 +328,9 @@ namespace FanSelector.Data.Forward
             double[] Y3 = new double[9] { 28, 30, 31, 32, 33, 34, 33, 30, 27 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
             // Each curve keeps the speed it is tagged with here, whatever its position in Model1.
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(550), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(430), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(230), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 550, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 430, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 230, Y3.Max());
             double[] xy = new double[4] { 0.000, 1.35, 2.30, 3.10 };
             double[] ya = new double[4] { 0, 3, 10, 19 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -363,9 +363,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[11] { 1.2, 1.5, 1.7, 2, 2.3, 2.5, 2.7, 3, 3.2, 3.5, 3.75 };
             double[] Y3 = new double[11] { 34, 35, 37, 39, 39.5, 40, 39.5, 39, 38, 33, 30 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(230), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(400), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(550), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 230, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 400, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 550, Y3.Max());
             double[] xy = new double[4] { 0.000, 1.70, 2.85, 4.0 };
             double[] ya = new double[4] { 0, 3, 10, 22 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -398,9 +398,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[8] { 1.3, 1.5, 2.0, 2.5, 3, 3.5, 4, 4.5 };
             double[] Y3 = new double[8] { 32, 33, 38, 39, 39.5, 40, 38, 30 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(200), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(350), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(500), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 200, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 350, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 500, Y3.Max());
             double[] xy = new double[4] { 0.000, 1.90, 3.40, 4.90 };
             double[] ya = new double[4] { 0, 3, 10, 22 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -433,9 +433,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[10] { 1.8, 2, 2.5, 3, 3.5, 4, 4.5, 5, 5.5, 5.8 };
             double[] Y3 = new double[10] { 34, 35, 40, 42, 43, 43, 41, 40, 37, 32 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(300), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(350), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(450), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 300, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 350, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 450, Y3.Max());
             double[] xy = new double[4] { 0.00, 4.00, 4.80, 6.20 };
             double[] ya = new double[4] { 0, 10, 13, 23 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -469,9 +469,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[11] { 2.1, 2.5, 3, 3.5, 4, 4.5, 5, 5.5, 6, 6.5, 7 };
             double[] Y3 = new double[11] { 34, 36, 39, 39.5, 40, 41, 41, 40, 39.5, 35, 30 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(180), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(330), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(450), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 180, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 330, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 450, Y3.Max());
             double[] xy = new double[4] { 0.00, 2.90, 5.30, 7.50 };
             double[] ya = new double[4] { 0, 3, 11, 23 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -505,9 +505,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[15] { 3.2, 3.5, 4, 5, 5.5, 6, 6.5, 7, 7.5, 8, 8.5, 9, 9.5, 10, 10.3 };
             double[] Y3 = new double[15] { 50, 51, 52, 55, 56, 59, 60, 60, 61, 59, 58, 56, 53, 50, 49 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(150), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(300), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(450), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 150, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 300, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 450, Y3.Max());
             double[] xy = new double[4] { 0.00, 3.30, 7.50, 11.20 };
             double[] ya = new double[4] { 0, 3, 15, 33 };
             double a1 = Fit.Fit(xy, ya, Airflow);
@@ -541,9 +541,9 @@ namespace FanSelector.Data.Forward
             double[] X3 = new double[20] { 4.3, 5, 5.5, 6, 6.5, 7, 7.5, 8, 8.5, 9, 10, 10.5, 11, 11.5, 12, 12.5, 13, 13.5, 14, 14.3 };
             double[] Y3 = new double[20] { 60, 63, 65, 69, 69, 70, 70, 72, 73, 74, 78, 77, 76, 73, 72, 71, 70, 69, 65, 61 };
             List<BackwardModel> Model1 = new List<BackwardModel>();
-            Model.InputListCreator(Model1, X1, Y1, Convert.ToDouble(220), Y1.Max());
-            Model.InputListCreator(Model1, X2, Y2, Convert.ToDouble(300), Y2.Max());
-            Model.InputListCreator(Model1, X3, Y3, Convert.ToDouble(450), Y3.Max());
+            Model.InputListCreator(Model1, X1, Y1, 220, Y1.Max());
+            Model.InputListCreator(Model1, X2, Y2, 300, Y2.Max());
+            Model.InputListCreator(Model1, X3, Y3, 450, Y3.Max());
             // The offset sample pairs airflow with the same value from 10.2 onward, for example
             // 15.5 with 15.5.
             double[] xy = new double[4] { 0.00, 9.00, 10.2, 15.5 };

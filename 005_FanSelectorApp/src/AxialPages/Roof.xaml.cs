@@ -96,8 +96,8 @@ namespace FanSelectorApp.AxialPages
                 var c = new Methods();
                 // These indices are passed as unit codes, so the order of the unit picker items in
                 // the XAML must match what Methods expects.
-                var unitAirflowSelectindex = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
-                var unitPressureSelecteddindex = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
+                var unitAirflowSelectindex = UnitAirflow.SelectedIndex;
+                var unitPressureSelecteddindex = UnitPressure.SelectedIndex;
                 var airflow = Convert.ToDouble(EnAirflow.Text);
                 var pressure = Convert.ToDouble(EnPressure.Text);
 

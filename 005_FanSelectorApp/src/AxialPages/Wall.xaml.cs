@@ -101,8 +101,8 @@ namespace FanSelectorApp.AxialPages
                     // The picker index is the unit code, so the XAML item order sets the unit: 0
                     // CFM, 1 m³/hr, 2 m³/s, 3 L/s. For pressure it is 0 InWg, 1 mmWg, 2 Pa, 3
                     // mmBar.
-                    int airflowCof = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
-                    int pressureCof = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
+                    int airflowCof = UnitAirflow.SelectedIndex;
+                    int pressureCof = UnitPressure.SelectedIndex;
 
                     //Reading data from inputs
                     double airflow = Convert.ToDouble(EnAirflow.Text);

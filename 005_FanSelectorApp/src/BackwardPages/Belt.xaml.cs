@@ -118,11 +118,9 @@ namespace FanSelectorApp.BackwardPages
                     
                     // Unit indexes follow the Picker item order. Reordering the XAML items changes
                     // which unit the conversion assumes.
-                    var idxAir = UnitAirflow.SelectedIndex;
-                    var iAir = Convert.ToInt32(idxAir.ToString());
+                    var iAir = UnitAirflow.SelectedIndex;
 
-                    var idxPres = UnitPressure.SelectedIndex;
-                    var iPres = Convert.ToInt32(idxPres.ToString());
+                    var iPres = UnitPressure.SelectedIndex;
 
                     // Parsing uses the device's current culture, so the decimal separator depends
                     // on locale.

@@ -50,8 +50,8 @@ namespace FanSelectorApp.BackwardPages
             var methods = new Methods();
             // The picker index is the unit code given to Methods, so the order of the XAML items
             // must match the order those conversions expect.
-            var airunit = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
-            var presunit = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
+            var airunit = UnitAirflow.SelectedIndex;
+            var presunit = UnitPressure.SelectedIndex;
             if (!double.TryParse(EnAirflow.Text, out var QQ) || !double.TryParse(EnPressure.Text, out var PP))
             {
                 DisplayAlert("Error", "Please enter valid numbers.", "OK");

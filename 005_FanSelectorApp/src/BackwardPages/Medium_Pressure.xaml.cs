@@ -91,8 +91,8 @@ namespace FanSelectorApp.BackwardPages
                         // The indexes follow the XAML item order: airflow 0=CFM, 1=m³/hr, 2=m³/s,
                         // 3=L/s; pressure 0=InWg, 1=mmWg, 2=Pa, 3=mmBar. Reordering the picker
                         // items changes which unit is assumed.
-                        var u1 = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
-                        var u2 = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
+                        var u1 = UnitAirflow.SelectedIndex;
+                        var u2 = UnitPressure.SelectedIndex;
                         var discfm = Convert.ToDouble(EnAirflow.Text);
                         var dispfa = Convert.ToDouble(EnPressure.Text);
                         var dis = methods.Airflow2ms(u1, discfm);
@@ -100,7 +100,7 @@ namespace FanSelectorApp.BackwardPages
                         var disInWg = methods.Pressure2mm(u2, dispfa);
 
                         GmMethods machine = new GmMethods();
-                        var m = Convert.ToInt32(PickerRPM.SelectedIndex.ToString());
+                        var m = PickerRPM.SelectedIndex;
                         // Index 0 gives 1400 and every other index gives 2900, including the XAML
                         // default of 1.
                         var motorrpm = m == 0 ? 1400 : 2900;
@@ -149,8 +149,8 @@ namespace FanSelectorApp.BackwardPages
                     else if (IsBelt.IsToggled == true)
                     {
                         var methods = new Methods();
-                        var u1 = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
-                        var u2 = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
+                        var u1 = UnitAirflow.SelectedIndex;
+                        var u2 = UnitPressure.SelectedIndex;
                         var discfm = Convert.ToDouble(EnAirflow.Text);
                         var dispfa = Convert.ToDouble(EnPressure.Text);
                         var dis = methods.Airflow2ms(u1, discfm);

@@ -37,8 +37,8 @@ namespace FanSelectorApp.RoofPages
 					// These indexes follow the Picker item order in the XAML: airflow CFM, m³/hr,
 					// m³/s, L/s, and pressure InWg, mmWg, Pa, mmBar. Reordering the items changes
 					// the conversion.
-					int unitairflow = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
-					int unitpressure = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
+					int unitairflow = UnitAirflow.SelectedIndex;
+					int unitpressure = UnitPressure.SelectedIndex;
 					double airflow = Convert.ToDouble(EnAirflow.Text);
 					double pressure = Convert.ToDouble(EnPressure.Text);
 

@@ -95,8 +95,8 @@ namespace FanSelectorApp.RoofPages
 					var method = new Methods();
 					// The picker index is passed on as the unit code, so the order of the XAML
 					// items must match what Methods expects.
-					var airflowunit = Convert.ToInt32(UnitAirflow.SelectedIndex.ToString());
-					var pressureunit = Convert.ToInt32(UnitPressure.SelectedIndex.ToString());
+					var airflowunit = UnitAirflow.SelectedIndex;
+					var pressureunit = UnitPressure.SelectedIndex;
 					var airflow = Convert.ToDouble(EnAirflow.Text);
 					var pressure = Convert.ToDouble(EnPressure.Text);
 					var air = method.Airflow2ms(airflowunit, airflow);

@@ -46,9 +46,9 @@ namespace FanSelectorApp.RoofPages
                     // The unit is passed as the picker index, so the XAML item order is the
                     // contract: 0 CFM, 1 m³/hr, 2 m³/s, 3 L/s. Reordering the items changes the
                     // conversion.
-                    int UnitAirflow = System.Convert.ToInt32(this.UnitAirflow.SelectedIndex.ToString());
+                    int UnitAirflow = this.UnitAirflow.SelectedIndex;
                     // Pressure indices follow the same rule: 0 InWg, 1 mmWg, 2 Pa, 3 mmBar.
-                    int UnitPressure  = System.Convert.ToInt32(this.UnitPressure.SelectedIndex.ToString());
+                    int UnitPressure  = this.UnitPressure.SelectedIndex;
                     double Airflow = System.Convert.ToDouble(EnAirflow.Text);
                     double Pressure = System.Convert.ToDouble(EnPressure.Text);
                     methods.Airflow2ms(UnitAirflow, Airflow);
