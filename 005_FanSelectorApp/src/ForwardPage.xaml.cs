@@ -48,18 +48,16 @@ namespace FanSelectorApp
                     Methods M = new Methods();
 					// Unit indexes follow the picker item order in the XAML, so reordering those
 					// items changes which conversion runs.
-					int Uunitairflow = h = UnitAirflow.SelectedIndex;
-					int Uunitp = h = UnitPressure.SelectedIndex;
-					var swmc = Convert.ToInt32(Uunitairflow.ToString());
-					var swmp = Convert.ToInt32(Uunitp.ToString());
+					int airflowUnit = UnitAirflow.SelectedIndex;
+					int pressureUnit = UnitPressure.SelectedIndex;
 					// Non-numeric text throws here, and the catch below shows an alert.
 					var InAirflow = Convert.ToDouble(EnAirflow.Text);
 					var InPressure = Convert.ToDouble(EnPressure.Text);
-					var trueairflowls = M.Airflow2ms(swmc, InAirflow);
-					var trueairflowmh = M.Airflow2mh(swmc, InAirflow);
-					var truepressure = M.Pressure2mm(swmp, InPressure);
+					var trueairflowms = M.Airflow2ms(airflowUnit, InAirflow);
+					var trueairflowmh = M.Airflow2mh(airflowUnit, InAirflow);
+					var truepressure = M.Pressure2mm(pressureUnit, InPressure);
 					ForwardMethod FM = new ForwardMethod();
-					var FanSelected = FM.BeltForward(trueairflowls, truepressure, UnitPhase);
+					var FanSelected = FM.BeltForward(trueairflowms, truepressure, UnitPhase);
 					var FanCode = FanSelected.Fancode;
 					ForwardTableExtractor FMM = new ForwardTableExtractor();
 					// Rounds to the nearest 5, e.g. 1237 becomes 1235.

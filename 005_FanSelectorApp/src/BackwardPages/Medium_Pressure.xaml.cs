@@ -96,23 +96,22 @@ namespace FanSelectorApp.BackwardPages
                         var discfm = Convert.ToDouble(EnAirflow.Text);
                         var dispfa = Convert.ToDouble(EnPressure.Text);
                         var dis = methods.Airflow2ms(u1, discfm);
-                        var disCFM = methods.Airflow2mh(u1, discfm);
-                        var disInWg = methods.Pressure2mm(u2, dispfa);
+                        var dismm = methods.Pressure2mm(u2, dispfa);
 
                         GmMethods machine = new GmMethods();
                         var m = PickerRPM.SelectedIndex;
                         // Index 0 gives 1400 and every other index gives 2900, including the XAML
                         // default of 1.
                         var motorrpm = m == 0 ? 1400 : 2900;
-                        String resultFan = machine.DirectMethod(dis, disInWg, motorrpm, phasenum);
+                        String resultFan = machine.DirectMethod(dis, dismm, motorrpm, phasenum);
 
                         BackwardTableExtractor tables = new BackwardTableExtractor();
                         BackwardDirectResult result = tables.BackwardDirect(resultFan);
 
                         // With direct drive the fan turns at motor speed, so the fan RPM shown is
                         // the motor RPM.
-                        var sum = Convert.ToDouble(result.MotorRPM);
-                        var fanRPM = Convert.ToString(sum);
+                        var rpm = Convert.ToDouble(result.MotorRPM);
+                        var fanRPM = Convert.ToString(rpm);
 
                         // An empty fan code means no fan matched the duty.
                         if (String.IsNullOrEmpty(resultFan))
@@ -154,11 +153,10 @@ namespace FanSelectorApp.BackwardPages
                         var discfm = Convert.ToDouble(EnAirflow.Text);
                         var dispfa = Convert.ToDouble(EnPressure.Text);
                         var dis = methods.Airflow2ms(u1, discfm);
-                        var disCFM = methods.Airflow2mh(u1, discfm);
-                        var disInWg = methods.Pressure2mm(u2, dispfa);
+                        var dismm = methods.Pressure2mm(u2, dispfa);
 
                         GmMethods machine = new GmMethods();
-                        var resultBelt = machine.BeltMethod(dis, disInWg, phasenum);
+                        var resultBelt = machine.BeltMethod(dis, dismm, phasenum);
 
                         String resultFan = resultBelt.Fancode;
                         var fanRPM = resultBelt.RPM;
