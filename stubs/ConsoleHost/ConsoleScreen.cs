@@ -64,37 +64,38 @@ namespace ConsoleHost
         {
             var words = line.Trim().Split(new[] { ' ' }, 3);
             var name = words.Length > 1 ? words[1] : "";
-            try
+            // Only the command's own words are checked here: what the app's handlers throw is
+            // not caught, as a phone would not catch it either.
+            var cantDo = $"Can't do \"{line.Trim()}\" here.";
+            switch (words[0])
             {
-                switch (words[0])
-                {
-                    case "tap":
-                        Find<Button>(name, button => ((IButtonController)button).SendClicked());
-                        break;
-                    case "type":
-                        Find<Entry>(name, entry => entry.Text = words.Length > 2 ? words[2] : "");
-                        break;
-                    case "pick":
-                        Find<Picker>(name, picker => picker.SelectedIndex = int.Parse(words[2]));
-                        break;
-                    case "toggle":
-                        Find<Switch>(name, toggle => toggle.IsToggled = !toggle.IsToggled);
-                        break;
-                    case "tab":
-                        var tabs = (TabbedPage)CurrentPage;
-                        tabs.CurrentPage = tabs.Children[int.Parse(name)];
-                        break;
-                    case "back":
-                        ((NavigationPage)App.MainPage).PopAsync();
-                        break;
-                    default:
-                        output.WriteLine("Commands: tap NAME, type NAME TEXT, pick NAME INDEX, toggle NAME, tab INDEX, back");
-                        break;
-                }
-            }
-            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is ArgumentOutOfRangeException || e is IndexOutOfRangeException)
-            {
-                output.WriteLine($"Can't do \"{line.Trim()}\" here.");
+                case "tap":
+                    Find<Button>(name, button => ((IButtonController)button).SendClicked());
+                    break;
+                case "type":
+                    Find<Entry>(name, entry => entry.Text = words.Length > 2 ? words[2] : "");
+                    break;
+                case "pick":
+                    if (words.Length > 2 && int.TryParse(words[2], out var index))
+                        Find<Picker>(name, picker => picker.SelectedIndex = index);
+                    else
+                        output.WriteLine(cantDo);
+                    break;
+                case "toggle":
+                    Find<Switch>(name, toggle => toggle.IsToggled = !toggle.IsToggled);
+                    break;
+                case "tab":
+                    if (CurrentPage is TabbedPage tabs && int.TryParse(name, out var tab) && tab >= 0 && tab < tabs.Children.Count)
+                        tabs.CurrentPage = tabs.Children[tab];
+                    else
+                        output.WriteLine(cantDo);
+                    break;
+                case "back":
+                    ((NavigationPage)App.MainPage).PopAsync();
+                    break;
+                default:
+                    output.WriteLine("Commands: tap NAME, type NAME TEXT, pick NAME INDEX, toggle NAME, tab INDEX, back");
+                    break;
             }
             Show();
         }
