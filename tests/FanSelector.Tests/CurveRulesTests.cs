@@ -39,6 +39,19 @@ namespace FanSelector.Tests
             double speed = gm.IFGM28(0.3, 40);
             Assert.InRange(speed, 2000, 2900);
             Assert.Equal(0, gm.IFGM28(0.3, 1));
+            // Above the upper bound at 5.4, where the 1200 curve starts at 290.
+            Assert.Equal(0, gm.IFGM100(5.4, 300));
+        }
+
+        [Fact]
+        public void ADutyOnASpeedCurveAnswersThatCurvesSpeed()
+        {
+            var gm = new IFGMData();
+
+            // 150 plus the horsepower term at the 2500 curve's end (50) is the 2900 curve at 2.1.
+            Assert.Equal(2900, gm.IFGM46(2.1, 150), 6);
+            // Just above the lower bound at 7.35, where the 2000 curve meets it.
+            Assert.InRange(gm.IFGM75(7.35, 100), 2000, 2050);
         }
 
         [Fact]

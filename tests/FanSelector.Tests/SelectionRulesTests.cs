@@ -62,6 +62,7 @@ namespace FanSelector.Tests
             Assert.Equal("TCB50-D3", tcb.SpeedMethod(1000, 10, 700, 3));
             Assert.Equal("TCB83-D2", tcb.SpeedMethod(13150, 54, 900, 3));
             Assert.Equal("TCB83-D3", tcb.SpeedMethod(100, 36, 700, 3));
+            Assert.Equal("TCB46-D4", tcb.SpeedMethod(8000, 12, 2900, 3));
             Assert.Null(tcb.SpeedMethod(1000, 10, 1000, 3));
         }
 

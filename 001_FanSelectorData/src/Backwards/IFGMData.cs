@@ -561,8 +561,8 @@ namespace FanSelector.Data.Backwards
             #region IFGM Horsepower
 
             // The fitted value at the requested airflow, which is added to Pressure below.
-            double[] IFGM04_Airflow_X_Bhp = { 0.82, 1.23, 1.53, 1.79, 1.84 };
-            double[] IFGM04_Horsepower_Y_Bhp = { 12, 25, 37, 53, 80 };
+            double[] IFGM04_Airflow_X_Bhp = { 1.08, 1.7, 2.1, 2.44 };
+            double[] IFGM04_Horsepower_Y_Bhp = { 13, 30, 50, 67 };
 
             double IFGM04_BhpCalculator = Model.BackwardFit(IFGM04_Airflow_X_Bhp, IFGM04_Horsepower_Y_Bhp, Airflow);
 
@@ -1072,7 +1072,7 @@ namespace FanSelector.Data.Backwards
             #region IFGM 2000 RPM
 
             double[] IFGM02_Airflow_X_2000 = { 3.7, 4.0, 4.2, 4.4, 4.6, 4.8, 5.0, 5.2, 5.4, 5.6, 5.8, 6.0, 6.2, 6.4, 6.6, 6.8, 7.0, 7.2, 7.35, 7.73 };
-            double[] IFGM02_StaticPressure_Y_2000 = { 445, 440, 430, 425, 422, 412, 400, 390, 380, 372, 360, 345, 323, 300, 280, 260, 230, 195, 75, 90 };
+            double[] IFGM02_StaticPressure_Y_2000 = { 445, 440, 430, 425, 422, 412, 400, 390, 380, 372, 360, 345, 323, 300, 280, 260, 230, 195, 175, 90 };
 
             #endregion
 
@@ -1434,7 +1434,7 @@ namespace FanSelector.Data.Backwards
 
             // Upper bound points. Past 7.4 the bound is 100000.
             double[] IFGM06_Airflow_X_Min = { 4.6, 5.4, 6.1, 6.6, 7.4 };
-            double[] IFGM06_StaticPressure_Y_Min = { 200, 390, 400, 462, 582 };
+            double[] IFGM06_StaticPressure_Y_Min = { 200, 290, 400, 462, 582 };
 
             double IFGM06_StaticPressureCalculator_Max;
 

@@ -660,7 +660,7 @@ namespace FanSelector.Data.Backwards
         {
             // The arrays hold fourteen paired entries up to a pressure of 110. Each airflow value
             // belongs to the pressure at the same index.
-            Double[] airflow = { 9050, 8950, 8600, 8850, 8750, 8700, 8600, 8500, 8400, 8300, 8200, 8000, 7800, 7500 };
+            Double[] airflow = { 9050, 8950, 8900, 8850, 8750, 8700, 8600, 8500, 8400, 8300, 8200, 8000, 7800, 7500 };
             Double[] pressure = { 3, 6, 12, 20, 25, 30, 35, 45, 50, 60, 75, 90, 100, 110 };
 
             Double AirflowCalculated = Model.AirflowCalculator(pressure, airflow, Pressure);
