@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using FanSelector.Data.Backwards;
 using FanSelector.Data.Forward;
+using FanSelector.Data.PVR;
 using FanSelector.Models.Centrifugal_Backward;
 using FanSelector.Utility.Services;
 using Xunit;
@@ -62,6 +65,18 @@ namespace FanSelector.Tests
             Assert.InRange(gm.IFGM111(14, 200), 1000, 1560);
             Assert.InRange(gm.IFGM122(14, 200), 1000, 1480);
             Assert.Equal(0, new ForwardData().IFKS92(8, 30));
+        }
+
+        [Fact]
+        public void CataloguesListEachFanOnce()
+        {
+            var forward = new ForwardTable().ForwardFanTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
+            var roofBelt = new PVRTables().PVRBeltTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
+
+            Assert.All(forward, code => Assert.StartsWith("K", code));
+            Assert.All(roofBelt, code => Assert.StartsWith("RC", code));
+            Assert.Equal(forward.Count, forward.Distinct().Count());
+            Assert.Equal(roofBelt.Count, roofBelt.Distinct().Count());
         }
     }
 }

@@ -175,12 +175,6 @@ namespace FanSelector.Data.Forward
             dtbl.Rows.Add("KB92-1", "IFKB 92", "Forward", "54", "F", "3", "50", "380", "900", "Motogen", "15", "900", "Belt", "Utility", "86 ± 3", "705 ± 7", "29.4", "920", "815", "815", "50", "M12", "100", "600", "1525", "80", "50", "48", "14", "1750", "1885", "UCP 210(Asahi- FYH)", "ST-37", "ST-37", "Galvanized", "Cast Iron", "ST-37", "ST-37", "Cast Iron", "B(Kroea)", "Crome");
             dtbl.Rows.Add("KB92-2", "IFKB 92", "Forward", "54", "F", "3", "50", "380", "900", "Motogen", "11", "900", "Belt", "Utility", "84 ± 3", "705 ± 7", "26.2", "920", "815", "815", "50", "M12", "100", "600", "1525", "80", "50", "48", "14", "1750", "1885", "UCP 210(Asahi- FYH)", "ST-37", "ST-37", "Galvanized", "Cast Iron", "ST-37", "ST-37", "Cast Iron", "B(Kroea)", "Crome");
             dtbl.Rows.Add("KB92-3", "IFKB 92", "Forward", "54", "F", "3", "50", "380", "900", "Motogen", "7.5", "900", "Belt", "Utility", "82 ± 3", "705 ± 7", "16.8", "920", "815", "815", "50", "M12", "100", "600", "1525", "80", "50", "48", "14", "1750", "1885", "UCP 210(Asahi- FYH)", "ST-37", "ST-37", "Galvanized", "Cast Iron", "ST-37", "ST-37", "Cast Iron", "B(Kroea)", "Crome");
-            // Rows.Add with a single value fills only the Code column with an empty string and
-            // leaves every other column DBNull, so the returned table always holds one row more
-            // than there are models, as its last row. Code that reads numbers or strings from
-            // every row gets DBNull here, and a count of rows is one higher than the count of fan
-            // variants.
-            dtbl.Rows.Add("");
             return dtbl;
         }
 

@@ -187,11 +187,6 @@ namespace FanSelector.Data.PVR
         dtbl.Columns.Add("Shaft",typeof(string));
         dtbl.Columns.Add("Belt",typeof(string));
 
-          // This first row is data, not a schema header. It holds display labels such as "Kind
-          // Of", "PH" and "Motor (RPM)". Anything that scans, filters or parses rows must skip it.
-          // For example, parsing "Impeller" as a number fails here. The direct-drive table has no
-          // such row.
-          dtbl.Rows.Add("Code","Model","Kind Of","IP","Class","PH","Cycle","Voltage","Motor (RPM)","Motor (Brand)","Power","Impeller","Fan RPM","Drive","Model2","db","weight","Amper","A","AA","B","BB","C","D","E","F","G","H","I","J","K","Bearing","Housing","impeller2","Nut & Bolt","Hub","Hood","Pulley","Shaft","Belt");
           // In belt rows, "Motor RPM" is always 1400, and the pulley ratio sets "Fan RPM". For
           // example, a 900 fan RPM needs a speed reduction of 1400 / 900, about 1.56 to 1. At 450
           // RPM the reduction is about 3.1 to 1.
@@ -268,12 +263,10 @@ namespace FanSelector.Data.PVR
           dtbl.Rows.Add("RCT630-12B2","IFRCT 630-12B","Backward","54","F","3","50","380","1400","Motogen","1.1","630","450","Belt","P.R.V","65 ± 3","90 ± 2","2.9","740","860","540","660","300","30","300","1000","1100","710","400","485","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
           dtbl.Rows.Add("RCT710-4B","IFRCT 710-4B","Backward","54","F","3","50","380","1400","Motogen","4","710","1420","Belt","P.R.V","93 ± 3","134 ± 5","8.7","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
           dtbl.Rows.Add("RCT710-6B","IFRCT 710-6B","Backward","54","F","3","50","380","1400","Motogen","3","710","960","Belt","P.R.V","78 ± 3","132 ± 5","7.5","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
-          // The table sets no primary key or unique constraint on "Code". The same code can appear
-          // in more than one row, as "RCS710-8B" does here with different "Sound" values. A lookup
-          // by Code can therefore return several rows.
+          // The table sets no primary key or unique constraint on "Code", so a code added twice
+          // would be accepted, and a lookup by Code would then return several rows.
           dtbl.Rows.Add("RCS710-8B","IFRCS 710-8B","Backward","54","F","1","50","220","1400","Motogen","2.2","710","690","Belt","P.R.V","72 ± 3","132 ± 5","13.5","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
           dtbl.Rows.Add("RCT710-8B","IFRCT 710-8B","Backward","54","F","3","50","380","1400","Motogen","2.2","710","690","Belt","P.R.V","72 ± 3","132 ± 5","5.3","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
-          dtbl.Rows.Add("RCS710-8B","IFRCS 710-8B","Backward","54","F","1","50","220","1400","Motogen","2.2","710","690","Belt","P.R.V","74 ± 3","132 ± 5","13.5","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
           dtbl.Rows.Add("RCT710-12B1","IFRCT 710-12B","Backward","54","F","3","50","380","1400","Motogen","2.2","710","550","Belt","P.R.V","69 ± 3","132 ± 5","5.3","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
           dtbl.Rows.Add("RCS710-12B1","IFRCS 710-12B","Backward","54","F","1","50","220","1400","Motogen","2.2","710","550","Belt","P.R.V","69 ± 3","132 ± 5","13.5","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
           dtbl.Rows.Add("RCS710-12B2","IFRCS 710-12B","Backward","54","F","1","50","220","1400","Motogen","2.2","710","450","Belt","P.R.V","67 ± 3","132 ± 5","13.5","840","940","540","690","320","30","380","1120","1220","900","460","515","30","UCP , UCF 206 ","Galvanized Sheet","Aluminium","Galvanized","Aluminium","Aluminium","Cast Iron","Chrome","B(Korea)");
