@@ -1716,7 +1716,7 @@ namespace FanSelector.Selection.Utility_Backwards
                     {
                         Result.RPM = IFGB56;
 
-                        Result.Fancode = "GS56-B5";
+                        Result.Fancode = "GB56-B5";
 
                         goto EndResult;
                     }
@@ -2427,7 +2427,7 @@ namespace FanSelector.Selection.Utility_Backwards
                 {
                     Result.RPM = IFGB135;
 
-                    Result.Fancode = "GSB135-B1";
+                    Result.Fancode = "GB135-B1";
 
                     goto EndResult;
                 }
@@ -3069,7 +3069,7 @@ namespace FanSelector.Selection.Utility_Backwards
                     {
                         Result.RPM = IFGB50;
 
-                        Result.Fancode = "GS50-B5";
+                        Result.Fancode = "GB50-B5";
 
                         goto EndResult;
                     }
@@ -3078,7 +3078,7 @@ namespace FanSelector.Selection.Utility_Backwards
                     {
                         Result.RPM = IFGB50;
 
-                        Result.Fancode = "GS50-B3";
+                        Result.Fancode = "GB50-B3";
 
                         goto EndResult;
                     }
@@ -3087,7 +3087,7 @@ namespace FanSelector.Selection.Utility_Backwards
                     {
                         Result.RPM = IFGB50;
 
-                        Result.Fancode = "GS50-B6";
+                        Result.Fancode = "GB50-B6";
 
                         goto EndResult;
                     }
@@ -3699,7 +3699,7 @@ namespace FanSelector.Selection.Utility_Backwards
                 {
                     Result.RPM = IFGB135;
 
-                    Result.Fancode = "GSB135-B1";
+                    Result.Fancode = "GB135-B1";
 
                     goto EndResult;
                 }
@@ -4470,7 +4470,7 @@ namespace FanSelector.Selection.Utility_Backwards
                     {
                         Result.RPM = IFGB56;
 
-                        Result.Fancode = "GS56-B5";
+                        Result.Fancode = "GB56-B5";
 
                         goto EndResult;
                     }
@@ -5099,7 +5099,7 @@ namespace FanSelector.Selection.Utility_Backwards
                 {
                     Result.RPM = IFGB135;
 
-                    Result.Fancode = "GSB135-B1";
+                    Result.Fancode = "GB135-B1";
 
                     goto EndResult;
                 }
@@ -5864,7 +5864,7 @@ namespace FanSelector.Selection.Utility_Backwards
                     {
                         Result.RPM = IFGB56;
 
-                        Result.Fancode = "GS56-B5";
+                        Result.Fancode = "GB56-B5";
 
                         goto EndResult;
                     }
@@ -6566,7 +6566,7 @@ namespace FanSelector.Selection.Utility_Backwards
                 {
                     Result.RPM = IFGB135;
 
-                    Result.Fancode = "GSB135-B1";
+                    Result.Fancode = "GB135-B1";
 
                     goto EndResult;
                 }
@@ -7411,7 +7411,7 @@ namespace FanSelector.Selection.Utility_Backwards
                     {
                         Result.RPM = IFGB56;
 
-                        Result.Fancode = "GS56-B5";
+                        Result.Fancode = "GB56-B5";
 
                         goto EndResult;
                     }
@@ -8181,7 +8181,7 @@ namespace FanSelector.Selection.Utility_Backwards
                 {
                     Result.RPM = IFGB135;
 
-                    Result.Fancode = "GSB135-B1";
+                    Result.Fancode = "GB135-B1";
 
                     goto EndResult;
                 }
