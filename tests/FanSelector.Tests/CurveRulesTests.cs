@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using FanSelector.Data.Axial;
 using FanSelector.Data.Backwards;
 using FanSelector.Data.Forward;
 using FanSelector.Data.PVR;
@@ -72,11 +73,13 @@ namespace FanSelector.Tests
         {
             var forward = new ForwardTable().ForwardFanTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
             var roofBelt = new PVRTables().PVRBeltTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
+            var wallAxial = new AxialTable().IFABTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
 
             Assert.All(forward, code => Assert.StartsWith("K", code));
             Assert.All(roofBelt, code => Assert.StartsWith("RC", code));
             Assert.Equal(forward.Count, forward.Distinct().Count());
             Assert.Equal(roofBelt.Count, roofBelt.Distinct().Count());
+            Assert.Equal(wallAxial.Count, wallAxial.Distinct().Count());
         }
     }
 }
