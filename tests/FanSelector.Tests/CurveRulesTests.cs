@@ -66,6 +66,7 @@ namespace FanSelector.Tests
             Assert.InRange(gm.IFGM111(14, 200), 1000, 1560);
             Assert.InRange(gm.IFGM122(14, 200), 1000, 1480);
             Assert.InRange(gm.IFGM50(2.2, 200), 2500, 2900);
+            Assert.InRange(gm.IFGM135(17.5, 100), 800, 1000);
             Assert.Equal(0, new ForwardData().IFKS92(8, 30));
         }
 

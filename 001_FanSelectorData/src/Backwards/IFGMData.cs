@@ -1673,7 +1673,7 @@ namespace FanSelector.Data.Backwards
             #region IFGM 800 RPM
 
             double[] IFGM02_Airflow_X_800 = { 8, 10, 11, 12, 13, 14, 15, 16, 17, 17.5, 18.5 };
-            double[] IFGM02_StaticPressure_Y_800 = { 232, 225, 218, 208, 195, 180, 164, 140, 108, 185, 50 };
+            double[] IFGM02_StaticPressure_Y_800 = { 232, 225, 218, 208, 195, 180, 164, 140, 108, 85, 50 };
 
             #endregion
 
@@ -1723,7 +1723,7 @@ namespace FanSelector.Data.Backwards
             #region IFGM Static Pressure Limit
 
             double[] IFGM06_Airflow_X_Limit = { 13.70, 17.50, 21.60, 26, 28.3 };
-            double[] IFGM06_StaticPressure_Y_Limit = { 50, 185, 140, 200, 237 };
+            double[] IFGM06_StaticPressure_Y_Limit = { 50, 85, 140, 200, 237 };
 
             // Lower bound. The adjusted pressure must not fall below the fitted value.
             double IFGM06_StaticPressureCalculator_Min = Model.BackwardFit(IFGM06_Airflow_X_Limit, IFGM06_StaticPressure_Y_Limit, Airflow);
