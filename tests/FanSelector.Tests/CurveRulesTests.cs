@@ -73,9 +73,10 @@ namespace FanSelector.Tests
         [Fact]
         public void CataloguesListEachFanOnce()
         {
-            var forward = new ForwardTable().ForwardFanTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
-            var roofBelt = new PVRTables().PVRBeltTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
-            var wallAxial = new AxialTable().IFABTable().AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
+            List<string> Codes(DataTable table) => table.AsEnumerable().Select(row => row.Field<string>("Code")).ToList();
+            var forward = Codes(new ForwardTable().ForwardFanTable());
+            var roofBelt = Codes(new PVRTables().PVRBeltTable());
+            var wallAxial = Codes(new AxialTable().IFABTable());
 
             Assert.All(forward, code => Assert.StartsWith("K", code));
             Assert.All(roofBelt, code => Assert.StartsWith("RC", code));
